@@ -120,17 +120,17 @@ internal sealed partial class RegistrationForm : System.Windows.Forms.Form
         string programVersion = GetProgramVersion();
 
         if (LicenseManager.IsInvalid()) {
-            programVersion = programVersion + " (Registered)";
             keyBox.Text = string.Empty;
             keyBox.ReadOnly = false;
             activateButton.Visible = true;
             activateHintLabel.Visible = true;
-            invalidLabel.Visible = false;
+            invalidLabel.Visible = true;
         } else {
+            programVersion = programVersion + " (Registered)";
             keyBox.Text = LicenseManager.GetRegisteredUser();
             activateButton.Visible = false;
             keyBox.ReadOnly = true;
-            invalidLabel.Visible = true;
+            invalidLabel.Visible = false;
         }
         Text = string.Format("{0} - [About]", programVersion);
         Label1.Text = GetAppDescription();
