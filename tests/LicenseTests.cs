@@ -25,4 +25,12 @@ public class LicenseTests
             Registry.CurrentUser.DeleteSubKeyTree(key);
         }
     }
+
+    // Needs the licence-server stand-in running (stubs/ActivationServer, see README).
+    [Fact]
+    public void ActivateGivesTheServersRefusal()
+    {
+        LicenseManager.SetProductKey("TEST-KEY");
+        Assert.Equal("Invalid", LicenseManager.Activate());
+    }
 }
