@@ -2,70 +2,70 @@ internal sealed partial class RegistrationForm
 {
     private void InitializeComponent()
     {
-        this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-        this.PictureBox1 = new System.Windows.Forms.PictureBox();
-        this.Label1 = new System.Windows.Forms.Label();
-        this.Label3 = new System.Windows.Forms.Label();
-        this.Label4 = new System.Windows.Forms.Label();
-        this.Label6 = new System.Windows.Forms.Label();
-        this.Panel2 = new System.Windows.Forms.Panel();
+        this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
+        this.logoPictureBox = new System.Windows.Forms.PictureBox();
+        this.descriptionLabel = new System.Windows.Forms.Label();
+        this.licenseLabel = new System.Windows.Forms.Label();
+        this.copyrightLabel = new System.Windows.Forms.Label();
+        this.companyLabel = new System.Windows.Forms.Label();
+        this.keyPanel = new System.Windows.Forms.Panel();
         this.keyPromptLabel = new System.Windows.Forms.Label();
         this.keyBox = new System.Windows.Forms.TextBox();
         this.activateButton = new System.Windows.Forms.Button();
         this.activateHintLabel = new System.Windows.Forms.Label();
         this.invalidLabel = new System.Windows.Forms.Label();
         this.purchaseLink = new System.Windows.Forms.LinkLabel();
-        this.Button2 = new System.Windows.Forms.Button();
-        this.TableLayoutPanel1.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).BeginInit();
-        this.Panel2.SuspendLayout();
+        this.okButton = new System.Windows.Forms.Button();
+        this.layoutPanel.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.logoPictureBox)).BeginInit();
+        this.keyPanel.SuspendLayout();
         this.SuspendLayout();
-        // TableLayoutPanel1
-        this.TableLayoutPanel1.ColumnCount = 2;
-        this.TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 76F));
-        this.TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-        this.TableLayoutPanel1.Controls.Add(this.PictureBox1, 0, 0);
-        this.TableLayoutPanel1.Controls.Add(this.Label1, 1, 0);
-        this.TableLayoutPanel1.Controls.Add(this.Label3, 1, 1);
-        this.TableLayoutPanel1.Controls.Add(this.Label4, 1, 2);
-        this.TableLayoutPanel1.Controls.Add(this.Label6, 1, 3);
-        this.TableLayoutPanel1.Controls.Add(this.Panel2, 0, 4);
-        this.TableLayoutPanel1.Location = new System.Drawing.Point(8, 8);
-        this.TableLayoutPanel1.Name = "TableLayoutPanel1";
-        this.TableLayoutPanel1.RowCount = 5;
-        this.TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-        this.TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-        this.TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-        this.TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-        this.TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-        this.TableLayoutPanel1.SetColumnSpan(this.Panel2, 2);
-        this.TableLayoutPanel1.SetRowSpan(this.PictureBox1, 4);
-        this.TableLayoutPanel1.Size = new System.Drawing.Size(424, 220);
-        // PictureBox1
-        this.PictureBox1.Image = ImageResources.GetPictureBitmap();
-        this.PictureBox1.Name = "PictureBox1";
-        this.PictureBox1.Size = new System.Drawing.Size(64, 64);
-        // Label1
-        this.Label1.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.Label1.Name = "Label1";
-        // Label3
-        this.Label3.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.Label3.Name = "Label3";
-        // Label4
-        this.Label4.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.Label4.Name = "Label4";
-        // Label6
-        this.Label6.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.Label6.Name = "Label6";
-        // Panel2
-        this.Panel2.Controls.Add(this.keyPromptLabel);
-        this.Panel2.Controls.Add(this.keyBox);
-        this.Panel2.Controls.Add(this.activateButton);
-        this.Panel2.Controls.Add(this.activateHintLabel);
-        this.Panel2.Controls.Add(this.invalidLabel);
-        this.Panel2.Controls.Add(this.purchaseLink);
-        this.Panel2.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.Panel2.Name = "Panel2";
+        // layoutPanel
+        this.layoutPanel.ColumnCount = 2;
+        this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 76F));
+        this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+        this.layoutPanel.Controls.Add(this.logoPictureBox, 0, 0);
+        this.layoutPanel.Controls.Add(this.descriptionLabel, 1, 0);
+        this.layoutPanel.Controls.Add(this.licenseLabel, 1, 1);
+        this.layoutPanel.Controls.Add(this.copyrightLabel, 1, 2);
+        this.layoutPanel.Controls.Add(this.companyLabel, 1, 3);
+        this.layoutPanel.Controls.Add(this.keyPanel, 0, 4);
+        this.layoutPanel.Location = new System.Drawing.Point(8, 8);
+        this.layoutPanel.Name = "layoutPanel";
+        this.layoutPanel.RowCount = 5;
+        this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+        this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+        this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+        this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+        this.layoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+        this.layoutPanel.SetColumnSpan(this.keyPanel, 2);
+        this.layoutPanel.SetRowSpan(this.logoPictureBox, 4);
+        this.layoutPanel.Size = new System.Drawing.Size(424, 220);
+        // logoPictureBox
+        this.logoPictureBox.Image = ImageResources.GetPictureBitmap();
+        this.logoPictureBox.Name = "logoPictureBox";
+        this.logoPictureBox.Size = new System.Drawing.Size(64, 64);
+        // descriptionLabel
+        this.descriptionLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.descriptionLabel.Name = "descriptionLabel";
+        // licenseLabel
+        this.licenseLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.licenseLabel.Name = "licenseLabel";
+        // copyrightLabel
+        this.copyrightLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.copyrightLabel.Name = "copyrightLabel";
+        // companyLabel
+        this.companyLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.companyLabel.Name = "companyLabel";
+        // keyPanel
+        this.keyPanel.Controls.Add(this.keyPromptLabel);
+        this.keyPanel.Controls.Add(this.keyBox);
+        this.keyPanel.Controls.Add(this.activateButton);
+        this.keyPanel.Controls.Add(this.activateHintLabel);
+        this.keyPanel.Controls.Add(this.invalidLabel);
+        this.keyPanel.Controls.Add(this.purchaseLink);
+        this.keyPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.keyPanel.Name = "keyPanel";
         // keyPromptLabel
         this.keyPromptLabel.Location = new System.Drawing.Point(0, 12);
         this.keyPromptLabel.Name = "keyPromptLabel";
@@ -99,26 +99,26 @@ internal sealed partial class RegistrationForm
         this.purchaseLink.Name = "purchaseLink";
         this.purchaseLink.Size = new System.Drawing.Size(200, 20);
         this.purchaseLink.Text = "Buy a licence";
-        // Button2
-        this.Button2.DialogResult = System.Windows.Forms.DialogResult.OK;
-        this.Button2.Location = new System.Drawing.Point(356, 236);
-        this.Button2.Name = "Button2";
-        this.Button2.Size = new System.Drawing.Size(75, 24);
-        this.Button2.Text = "OK";
+        // okButton
+        this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+        this.okButton.Location = new System.Drawing.Point(356, 236);
+        this.okButton.Name = "okButton";
+        this.okButton.Size = new System.Drawing.Size(75, 24);
+        this.okButton.Text = "OK";
         // RegistrationForm
         this.ClientSize = new System.Drawing.Size(440, 268);
-        this.Controls.Add(this.TableLayoutPanel1);
-        this.Controls.Add(this.Button2);
+        this.Controls.Add(this.layoutPanel);
+        this.Controls.Add(this.okButton);
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
         this.Icon = System.Drawing.Icon.FromHandle(ImageResources.GetIconBitmap().GetHicon());
         this.MaximizeBox = false;
         this.MinimizeBox = false;
         this.Name = "RegistrationForm";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.TableLayoutPanel1.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).EndInit();
-        this.Panel2.ResumeLayout(false);
-        this.Panel2.PerformLayout();
+        this.layoutPanel.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize)(this.logoPictureBox)).EndInit();
+        this.keyPanel.ResumeLayout(false);
+        this.keyPanel.PerformLayout();
         this.ResumeLayout(false);
     }
 }

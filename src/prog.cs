@@ -100,14 +100,14 @@ public sealed partial class InputDialog : Form
 internal sealed partial class RegistrationForm : System.Windows.Forms.Form
 {
     private System.ComponentModel.IContainer components;
-    private System.Windows.Forms.TableLayoutPanel TableLayoutPanel1;
-    private System.Windows.Forms.PictureBox PictureBox1;
-    private System.Windows.Forms.Label Label1;
-    private System.Windows.Forms.Label Label3;
-    private System.Windows.Forms.Label Label4;
-    private System.Windows.Forms.Label Label6;
-    private System.Windows.Forms.Button Button2;
-    private System.Windows.Forms.Panel Panel2;
+    private System.Windows.Forms.TableLayoutPanel layoutPanel;
+    private System.Windows.Forms.PictureBox logoPictureBox;
+    private System.Windows.Forms.Label descriptionLabel;
+    private System.Windows.Forms.Label licenseLabel;
+    private System.Windows.Forms.Label copyrightLabel;
+    private System.Windows.Forms.Label companyLabel;
+    private System.Windows.Forms.Button okButton;
+    private System.Windows.Forms.Panel keyPanel;
     internal System.Windows.Forms.Label activateHintLabel;
     internal System.Windows.Forms.LinkLabel purchaseLink;
     internal System.Windows.Forms.Label invalidLabel;
@@ -133,10 +133,10 @@ internal sealed partial class RegistrationForm : System.Windows.Forms.Form
             invalidLabel.Visible = false;
         }
         Text = string.Format("{0} - [About]", programVersion);
-        Label1.Text = GetAppDescription();
-        Label3.Text = string.Format("License: {0}", GetLicenseString());
-        Label4.Text = GetAppCopyright();
-        Label6.Text = GetAppCompanyName();
+        descriptionLabel.Text = GetAppDescription();
+        licenseLabel.Text = string.Format("License: {0}", GetLicenseString());
+        copyrightLabel.Text = GetAppCopyright();
+        companyLabel.Text = GetAppCompanyName();
     }
     protected override void Dispose(bool disposing)
     {

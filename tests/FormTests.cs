@@ -43,11 +43,11 @@ public class FormTests
             form.Show();
             Assert.EndsWith("- [About]", form.Text);
             Assert.DoesNotContain("(Registered)", form.Text);
-            Assert.Equal("License: Unregistered", form.Controls.Find("Label3", true)[0].Text);
+            Assert.Equal("License: Unregistered", form.Controls.Find("licenseLabel", true)[0].Text);
             Assert.False(form.keyBox.ReadOnly);
             Assert.True(form.activateButton.Visible);
             Assert.True(form.invalidLabel.Visible);
-            Assert.NotNull(((PictureBox)form.Controls.Find("PictureBox1", true)[0]).Image);
+            Assert.NotNull(((PictureBox)form.Controls.Find("logoPictureBox", true)[0]).Image);
         }
     }
 }
