@@ -303,8 +303,7 @@ internal sealed class LicenseManager
     #endregion
     public static void ShowRegistration()
     {
-        RegistrationForm oLicenseForm = new RegistrationForm();
-        oLicenseForm.ShowDialog();
+        new RegistrationForm().ShowDialog();
     }
     private static string GetRawResponse(string action, string method, string data, bool bPing)
     {
